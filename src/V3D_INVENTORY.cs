@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using CYLARIX.Useful.Commons;
 
 namespace miriDex.EDM
 {
