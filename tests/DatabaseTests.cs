@@ -249,9 +249,8 @@ namespace miriDex.Tests
             {
                 var inventory = db.v3D_Inventory.OrderBy(v => v.PositionName).ToList();
                 Assert.Equal(new[] { ("04-01-01", "P-800", 3), ("04-01-02", "P-800", 5) }, inventory.Select(v => (v.PositionName, v.ProductCode, v.ProductStorage.Value)));
-                var shown = db.v3D展示数据.OrderBy(v => v.货位编号).ToList();
-                Assert.Equal(new[] { ("04-01-01", "C-04-01-01", 3), ("04-01-02", "C-04-01-02", 5) }, shown.Select(v => (v.货位编号, v.器具编号, v.数量)));
-                Assert.Equal(new DateTime(2026, 12, 1, 8, 0, 0), shown[0].入库时间);
+                var shown = db.v3D展示数据.Single(v => v.货位编号 == "04-01-01");
+                Assert.Equal(("P-800", "C-04-01-01", new DateTime(2026, 12, 1, 8, 0, 0)), (shown.零件编号, shown.器具编号, shown.入库时间.Value));
                 foreach (var listing in typeof(Model).GetProperties().Where(p => p.Name.StartsWith("View_") || p.Name.StartsWith("v3D")))
                     Assert.NotNull(Enumerable.ToList((System.Collections.Generic.IEnumerable<object>)listing.GetValue(db)));
             }
@@ -320,6 +319,7 @@ namespace miriDex.Tests
             using (var db = new Model())
             {
                 var container = StoredContainer(db, "06-01-01", "P-950", 2);
+                StoredContainer(db, "06-01-02", "P-950", 4);
                 var item = container.BASE_CONTAINER_VS_ITEM.Single().BASE_ITEM;
                 var created = new DateTime(2026, 12, 2, 9, 0, 0);
                 db.TASK_RECORD.Add(new TASK_RECORD { BASE_CONTAINER = container, BASE_ITEM = item, TYPE = 1, ITEMCOUNT = 2, CREATETIME = created });
@@ -329,6 +329,7 @@ namespace miriDex.Tests
             using (var db = new Model())
             {
                 Assert.Equal(new[] { 1, 2 }, db.View_TASK_RECORD.ToList().Select(r => r.TYPE).OrderBy(t => t));
+                Assert.Equal(new[] { 2, 4 }, db.v3D展示数据.ToList().Select(r => r.数量).OrderBy(n => n));
             }
         }
     }
