@@ -68,7 +68,7 @@ namespace miriDex.DeviceServices
 
         public override string ToString()
         {
-            return $"task {TaskId?.ToString() ?? "none"} ({SourcePlace} -> {ToPlace}, main task {FatherId}), finished {Finished}, alarm {Alarm}, position {Position}, ready {Ready}";
+            return $"task {TaskId?.ToString() ?? "none"} ({SourcePlace} -> {ToPlace}, type {TaskType}, pallet {PalletType}, main task {FatherId}), finished {Finished}, alarm {Alarm}, position {Position}, ready {Ready}";
         }
     }
 }

@@ -40,7 +40,11 @@ namespace miriDex.DeviceServices
             => Task.FromResult(SendSrmMove(srmId, taskId, toPlace, command, palletType, taskFather));
         public Task<int> SendSrmTaskAsync(int srmId, int taskId, string sourcePlace, string toPlace, int pallet, int taskFather)
             => Task.FromResult(SendSrmTask(srmId, taskId, sourcePlace, toPlace, pallet, taskFather));
-        public Task SrmRlsAlertAsync(int srmId) => Task.Run(() => SrmRlsAlert(srmId));
+        public Task SrmRlsAlertAsync(int srmId)
+        {
+            SrmRlsAlert(srmId);
+            return Task.CompletedTask;
+        }
         public Task<int> IsTaskFinishAsync(int srmId) => Task.FromResult(IsTaskFinish(srmId));
         public Task<bool> IsReadyAsync(int srmId) => Task.FromResult(IsReady(srmId));
         public Task<int> FinishTaskAsync(int srmId) => Task.FromResult(FinishTask(srmId));
