@@ -42,23 +42,27 @@ namespace miriDex.Example
                     Console.WriteLine($"View_ALERT_ALERT: {row.deviceName} alarm {row.alertCode} {row.alertName}");
             }
 
-            var srm = Channel<ISrmService>("srmUrl");
+            using var srmFactory = Factory<ISrmService>("srmUrl");
+            var srm = srmFactory.CreateChannel();
             Console.WriteLine($"SRM 1 SendSrmTask: {srm.SendSrmTask(srmTask.USESRMID, srmTask.ID, srmTask.SOURCEPLACE, srmTask.TOPLACE, 1, task.ID)}");
             Console.WriteLine($"SRM 1 GetSrmInfo: {srm.GetSrmInfo(1)}");
             Console.WriteLine($"SRM 1 DeleteMainTask: {srm.DeleteMainTask(new DeleteMainTaskRequest(1)).DeleteMainTaskResult}");
-            var rgv = Channel<IRgvService>("rgvUrl");
+            using var rgvFactory = Factory<IRgvService>("rgvUrl");
+            var rgv = rgvFactory.CreateChannel();
             Console.WriteLine($"RGV 1 SendRgvTask: {rgv.SendRgvTask(1, task.ID, 101, 202, 1, 1, task.ID)}");
             Console.WriteLine($"RGV 1 GetRgvInfo: {rgv.GetRgvInfo(1)}");
             Console.WriteLine($"RGV 1 SendRgvDelete: {rgv.SendRgvDelete(1)}");
-            var tran = Channel<ISrmTranService>("tranUrl");
+            using var tranFactory = Factory<ISrmTranService>("tranUrl");
+            var tran = tranFactory.CreateChannel();
             Console.WriteLine($"conveyor SendGoodsReady: {tran.SendGoodsReady(101, 202, task.ID, task.ID)}");
             Console.WriteLine($"conveyor HasTranGoods: {string.Join(", ", tran.HasTranGoods())}");
             Console.WriteLine($"conveyor ClearTranGoods: {tran.ClearTranGoods(101)}");
         }
 
-        static T Channel<T>(string urlSetting)
+        // Closing a factory at the end of Main also closes the channel it made.
+        static ChannelFactory<T> Factory<T>(string urlSetting)
         {
-            return new ChannelFactory<T>(new BasicHttpBinding(), new EndpointAddress(ConfigurationManager.AppSettings[urlSetting])).CreateChannel();
+            return new ChannelFactory<T>(new BasicHttpBinding(), new EndpointAddress(ConfigurationManager.AppSettings[urlSetting]));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using Microsoft.AspNetCore.Builder;
@@ -14,14 +15,18 @@ namespace miriDex.Tests
     public class DeviceServiceTests : IDisposable
     {
         readonly WebApplication devices = DeviceServer.Start("http://127.0.0.1:0");
+        readonly List<ICommunicationObject> factories = new List<ICommunicationObject>();
 
         T Channel<T>(string path)
         {
-            return new ChannelFactory<T>(new BasicHttpBinding(), new EndpointAddress(devices.Urls.Single() + path)).CreateChannel();
+            var factory = new ChannelFactory<T>(new BasicHttpBinding(), new EndpointAddress(devices.Urls.Single() + path));
+            factories.Add(factory);
+            return factory.CreateChannel();
         }
 
         public void Dispose()
         {
+            factories.ForEach(factory => factory.Close());
             devices.DisposeAsync().AsTask().Wait();
         }
 
