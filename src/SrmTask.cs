@@ -15,7 +15,7 @@ namespace miriDex.EDM
         private string _toplace;
         private int _usesrmid;
         private int? _pallettype;
-        private int? _tasktype;
+        private int? _srmtasktype;
 
         public int ID { get => _id; set => _id = value; }
         public int FASTHERTASKID { get => _fasthertaskid; set => _fasthertaskid = value; }
@@ -29,7 +29,7 @@ namespace miriDex.EDM
         public string TOPLACE { get => _toplace; set => _toplace = value; }
         public int USESRMID { get => _usesrmid; set => _usesrmid = value; }
         public int? PALLETTYPE { get => _pallettype; set => _pallettype = value; }
-        public int? SRMTASKTYPE { get => _tasktype; set => _tasktype = value; }
+        public int? SRMTASKTYPE { get => _srmtasktype; set => _srmtasktype = value; }
 
         public virtual TASK_TASK TASK_TASK { get; set; }
     }
